@@ -18,9 +18,9 @@ class Handler(BaseHTTPRequestHandler):
         request = envelope.find("s:Body/t:GetInstallerUrl", NS)
         if self.path != "/UpdateService.svc" or request is None:
             return self.send_error(404)
-        url = "https://%s/tutorials/%s/%s" % (self.headers["Host"], request.findtext("t:appVersion", NS),
-                                              request.findtext("t:CultureName", NS))
-        reply = REPLY.format(id=escape(envelope.findtext("s:Header/a:MessageID", NS)), url=escape(url), **NS).encode()
+        url = "https://%s/tutorials/%s/%s" % (self.headers["Host"], request.findtext("t:appVersion", namespaces=NS),
+                                              request.findtext("t:CultureName", namespaces=NS))
+        reply = REPLY.format(id=escape(envelope.findtext("s:Header/a:MessageID", namespaces=NS)), url=escape(url), **NS).encode()
         self.send_response(200)
         self.send_header("Content-Type", "application/soap+xml; charset=utf-8")
         self.send_header("Content-Length", len(reply))
